@@ -8,11 +8,6 @@ using 班级抽号;
 /// <summary>The name draw, its smooth rolling, the quick draw and the number draw.</summary>
 public class DrawTests : UiTest
 {
-    static ToolStripMenuItem Item(Form1 form, string name)
-    {
-        return Get<ToolStripMenuItem>(form, name + "ToolStripMenuItem");
-    }
-
     static string Draw(Form1 form, int ticks = 1)
     {
         form.Button1.PerformClick();

@@ -11,11 +11,6 @@ using 班级抽号;
 /// <summary>Voice, the result display and the history.</summary>
 public class ResultTests : UiTest
 {
-    static ToolStripMenuItem Item(Form1 form, string name)
-    {
-        return Get<ToolStripMenuItem>(form, name);
-    }
-
     [Fact]
     public void A_drawn_name_is_spoken_after_its_first_space()
     {
@@ -31,13 +26,13 @@ public class ResultTests : UiTest
     {
         Form1 form = Start("1.4.2*x*一班*02 卫二");
 
-        Item(form, "微软语音ToolStripMenuItem").PerformClick();
-        Item(form, "小ToolStripMenuItem1").PerformClick();
+        Item(form, "微软语音").PerformClick();
+        Get<ToolStripMenuItem>(form, "小ToolStripMenuItem1").PerformClick();
         form.Button2.PerformClick();
 
-        Assert.True(Item(form, "微软ToolStripMenuItem").Checked && Item(form, "小ToolStripMenuItem").Checked);
-        Assert.False(Item(form, "默认ToolStripMenuItem").Checked || Item(form, "默认ToolStripMenuItem1").Checked);
-        Assert.False(Item(form, "大ToolStripMenuItem").Checked || Item(form, "大ToolStripMenuItem1").Checked);
+        Assert.True(Item(form, "微软").Checked && Item(form, "小").Checked);
+        Assert.False(Item(form, "默认").Checked || Get<ToolStripMenuItem>(form, "默认ToolStripMenuItem1").Checked);
+        Assert.False(Item(form, "大").Checked || Get<ToolStripMenuItem>(form, "大ToolStripMenuItem1").Checked);
         Assert.Equal(50, Get<AxWMPLib.AxWindowsMediaPlayer>(form, "axWindowsMediaPlayer1").settings.volume);
         Assert.Contains("SpeechLib stand-in: volume 50: 卫二", Output("卫二"));
     }
@@ -46,13 +41,13 @@ public class ResultTests : UiTest
     public void Mute_keeps_results_silent_until_it_is_chosen_again()
     {
         Form1 form = Start("1.4.2*x*一班*03 蒋三");
-        Item(form, "微软ToolStripMenuItem").PerformClick();
+        Item(form, "微软").PerformClick();
 
-        Item(form, "静音ToolStripMenuItem1").PerformClick();
-        Assert.True(Item(form, "静音ToolStripMenuItem").Checked);
+        Get<ToolStripMenuItem>(form, "静音ToolStripMenuItem1").PerformClick();
+        Assert.True(Item(form, "静音").Checked);
         form.Button2.PerformClick();
-        Item(form, "静音ToolStripMenuItem").PerformClick();
-        Assert.True(Item(form, "大ToolStripMenuItem1").Checked);
+        Item(form, "静音").PerformClick();
+        Assert.True(Get<ToolStripMenuItem>(form, "大ToolStripMenuItem1").Checked);
         form.Button2.PerformClick();
 
         Assert.Single(Regex.Matches(Output("蒋三"), "蒋三"));
@@ -77,25 +72,25 @@ public class ResultTests : UiTest
     {
         Form1 form = Start();
 
-        Answer(Item(form, "普通男生ToolStripMenuItem1").PerformClick);
-        Answer(Item(form, "度丫丫软萌ToolStripMenuItem").PerformClick);
+        Answer(Get<ToolStripMenuItem>(form, "普通男生ToolStripMenuItem1").PerformClick);
+        Answer(Item(form, "度丫丫软萌").PerformClick);
 
         Assert.Equal(2, Messages.Count(m => m == "无网络连接，请检查网络状态。点击“确定”使用默认语音引擎。"));
-        Assert.True(Item(form, "默认ToolStripMenuItem").Checked && Item(form, "默认ToolStripMenuItem1").Checked);
-        Assert.False(Item(form, "普通男生ToolStripMenuItem").Checked || Item(form, "度丫丫软萌ToolStripMenuItem1").Checked);
+        Assert.True(Item(form, "默认").Checked && Get<ToolStripMenuItem>(form, "默认ToolStripMenuItem1").Checked);
+        Assert.False(Item(form, "普通男生").Checked || Get<ToolStripMenuItem>(form, "度丫丫软萌ToolStripMenuItem1").Checked);
     }
 
     [Fact]
     public void Speech_with_an_online_voice_that_fails_uses_the_offline_engine()
     {
         Form1 form = Start();
-        Item(form, "默认ToolStripMenuItem").Checked = false;
-        Item(form, "普通女生ToolStripMenuItem").Checked = true;
+        Item(form, "默认").Checked = false;
+        Item(form, "普通女生").Checked = true;
 
         Answer(() => form.Text_To_Speech("钱二"));
 
         Assert.Equal(new[] { "在线语音合成失败，将使用默认语音引擎。" }, Messages);
-        Assert.True(Item(form, "默认ToolStripMenuItem").Checked);
+        Assert.True(Item(form, "默认").Checked);
         Assert.Contains("SpeechLib stand-in: volume 100: 钱二", Output("钱二"));
     }
 
@@ -103,7 +98,7 @@ public class ResultTests : UiTest
     public void A_result_shows_its_animation_and_can_fill_the_screen()
     {
         Form1 form = Start();
-        Item(form, "抽号动画ToolStripMenuItem").PerformClick();
+        Item(form, "抽号动画").PerformClick();
         PictureBox animation = Get<PictureBox>(form, "pictureBox1");
         Button full_screen_button = Get<Button>(form, "full_screen_button");
         FullScreenForm fullscreen = Get<FullScreenForm>(form, "fullscreenfrom");
@@ -139,8 +134,8 @@ public class ResultTests : UiTest
     {
         Form1 form = Start();
         FullScreenForm fullscreen = Get<FullScreenForm>(form, "fullscreenfrom");
-        Item(form, "自动以全屏方式显示结果ToolStripMenuItem").PerformClick();
-        Item(form, "以全屏方式显示结果ToolStripMenuItem").PerformClick();
+        Item(form, "自动以全屏方式显示结果").PerformClick();
+        Item(form, "以全屏方式显示结果").PerformClick();
 
         form.Button2.PerformClick();
         Assert.True(fullscreen.Visible);
@@ -209,21 +204,21 @@ public class ResultTests : UiTest
         string export = Base + "history.txt";
         File.Delete(export);
 
-        Item(form, "复制文本ToolStripMenuItem").PerformClick();
+        Item(form, "复制文本").PerformClick();
         Assert.Equal(form.listBox1.Items[0], Clipboard.GetText());
 
-        Answer(Item(form, "导出ToolStripMenuItem").PerformClick, file: export);
+        Answer(Item(form, "导出").PerformClick, file: export);
         string[] lines = File.ReadAllLines(export);
         Assert.Equal("班级抽号历史纪录导出", lines[0]);
         Assert.Equal("程序版本：1.4.2", lines[2]);
         Assert.Equal(form.listBox1.Items.Cast<string>(), lines.Skip(4));
 
-        Answer(Item(form, "清空ToolStripMenuItem").PerformClick, DialogResult.Cancel);
+        Answer(Item(form, "清空").PerformClick, DialogResult.Cancel);
         Assert.Equal(2, form.listBox1.Items.Count);
-        Answer(Item(form, "清空ToolStripMenuItem").PerformClick);
+        Answer(Item(form, "清空").PerformClick);
         Assert.Empty(form.listBox1.Items);
 
-        Answer(Item(form, "导出ToolStripMenuItem").PerformClick);
+        Answer(Item(form, "导出").PerformClick);
         Assert.Equal(new[] { "导出成功！", "确定清空历史纪录？", "确定清空历史纪录？", "项目太少，无法导出" }, Messages);
     }
 

@@ -9,11 +9,6 @@ using 班级抽号;
 /// <summary>The settings that last, and the online and outside parts.</summary>
 public class SettingsTests : UiTest
 {
-    static ToolStripMenuItem Item(Form1 form, string name)
-    {
-        return Get<ToolStripMenuItem>(form, name + "ToolStripMenuItem");
-    }
-
     static CheckBox Box(Form1 form, string name)
     {
         return Get<CheckBox>(form, name);

@@ -66,6 +66,11 @@ public abstract class UiTest : IDisposable
         return form;
     }
 
+    protected static ToolStripMenuItem Item(Form1 form, string name)
+    {
+        return Get<ToolStripMenuItem>(form, name + "ToolStripMenuItem");
+    }
+
     protected static T Get<T>(object target, string field)
     {
         return (T)target.GetType().GetField(field, Any).GetValue(target);
