@@ -985,14 +985,14 @@ namespace 班级抽号
                     {
                         templist = str2.Split('*');
                         // Every saved name must still be in the loaded roster list. A single
-                        // missing name sets templist to null and discards the whole saved pool.
-                        // The scan order does not matter.
+                        // missing name discards the whole saved pool, which starts again from the
+                        // full list. The scan order does not matter.
                         for (int i = templist.Length; i > 0; i--)
                         {
                             string str3 = templist[i - 1];
                             if (Array.IndexOf(list, str3) == -1)
                             {
-                                templist = null;
+                                templist = list;
                                 break;
                             }
                         }

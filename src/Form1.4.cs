@@ -171,16 +171,16 @@ namespace 班级抽号
                                 templist = valuess.Split('*');
 
                                 // Every saved name must still be in the current roster; one stale
-                                // entry discards the whole saved pool (null), and the next
-                                // balanced draw refills from list. This relies on list being
-                                // loaded before this method runs.
+                                // entry discards the whole saved pool, and the pool starts again
+                                // from the full list, as without a saved pool. This relies on list
+                                // being loaded before this method runs.
                                 for (int i = templist.Length; i > 0; i--)
                                 {
                                     string replacess = templist[i - 1];
 
                                     if (Array.IndexOf(list, replacess) == -1)
                                     {
-                                        templist = null;
+                                        templist = list;
                                         break;
                                     }
                                 }

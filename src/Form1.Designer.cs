@@ -863,7 +863,6 @@ namespace 班级抽号
             // 
             this.textBox3.Font = new System.Drawing.Font("Microsoft YaHei", 15F);
             this.textBox3.Location = new System.Drawing.Point(60, 50);
-            this.textBox3.MaxLength = 9;
             this.textBox3.Name = "textBox3";
             this.textBox3.Size = new System.Drawing.Size(120, 34);
             this.textBox3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -874,7 +873,6 @@ namespace 班级抽号
             // 
             this.textBox2.Font = new System.Drawing.Font("Microsoft YaHei", 15F);
             this.textBox2.Location = new System.Drawing.Point(256, 50);
-            this.textBox2.MaxLength = 9;
             this.textBox2.Name = "textBox2";
             this.textBox2.Size = new System.Drawing.Size(120, 34);
             this.textBox2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

@@ -45,6 +45,7 @@ namespace 班级抽号
             this.Text = "全屏显示";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Click += new System.EventHandler(this.FullScreenForm_Click);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FullScreenForm_FormClosing);
             this.ResumeLayout(false);
         }
 

@@ -5,7 +5,7 @@ namespace 班级抽号
 {
     /// <summary>
     /// 全屏显示结果. Form1 shows the same instance again for every result, so the window hides
-    /// instead of closing.
+    /// instead of closing, also when it is closed by hand.
     /// </summary>
     public partial class FullScreenForm : Form
     {
@@ -24,6 +24,16 @@ namespace 班级抽号
         {
             timer1.Enabled = false;
             Hide();
+        }
+
+        private void FullScreenForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                timer1.Enabled = false;
+                Hide();
+            }
         }
     }
 }

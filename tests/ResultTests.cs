@@ -118,6 +118,23 @@ public class ResultTests : UiTest
     }
 
     [Fact]
+    public void The_full_screen_window_closed_by_hand_shows_the_next_result()
+    {
+        Form1 form = Start();
+        FullScreenForm fullscreen = Get<FullScreenForm>(form, "fullscreenfrom");
+        form.Button2.PerformClick();
+        Get<Button>(form, "full_screen_button").PerformClick();
+
+        fullscreen.Close();
+        Assert.False(fullscreen.Visible || fullscreen.timer1.Enabled);
+        form.Button2.PerformClick();
+        Get<Button>(form, "full_screen_button").PerformClick();
+
+        Assert.True(fullscreen.Visible);
+        Assert.Equal(form.TextBox1.Text, fullscreen.label1.Text);
+    }
+
+    [Fact]
     public void The_full_screen_button_goes_away_after_its_time()
     {
         Form1 form = Start();

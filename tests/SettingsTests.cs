@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using 班级抽号;
@@ -85,7 +86,7 @@ public class SettingsTests : UiTest
     }
 
     [Fact]
-    public void The_saved_balanced_pool_is_restored_only_when_every_name_is_still_in_the_roster()
+    public void The_saved_balanced_pool_is_restored_at_the_next_start()
     {
         Form1 form = Start();
         Box(form, "checkBox1").Checked = true;
@@ -94,10 +95,33 @@ public class SettingsTests : UiTest
         File.WriteAllText(Folder + "\\balanced_templist.ini", "01 张三*03 王五");
         Start();
         Assert.Equal(new[] { "01 张三", "03 王五" }, Form1.templist);
+    }
 
-        File.WriteAllText(Folder + "\\balanced_templist.ini", "01 张三*09 陈九");
-        Start();
-        Assert.Null(Form1.templist);
+    [Fact]
+    public void A_saved_pool_with_a_name_no_longer_in_the_roster_gives_way_to_the_full_roster()
+    {
+        Form1 form = Start();
+        Box(form, "checkBox1").Checked = true;
+        Item(form, "正序").PerformClick();
+        Item(form, "平滑滚动").PerformClick();
+        form.Save_Configuration(Folder + "\\configure.xml");
+        File.WriteAllText(Folder + "\\balanced_templist.ini", "01 张三*99 旧生");
+        form = Start();
+        Timer timer = Get<Timer>(form, "SlowDown_timer");
+
+        form.Button1.PerformClick();
+        Tick(timer, 45);
+        form.Button1.PerformClick();
+        Assert.Contains(form.TextBox1.Text, Form1.list);
+        Assert.Single(form.listBox1.Items);
+
+        Item(form, "随机").PerformClick();
+        Item(form, "均衡抽号").PerformClick();
+        form.Button1.PerformClick();
+        Tick(timer, 45);
+        form.Button1.PerformClick();
+        Assert.Equal(Form1.list.Where(n => n != form.TextBox1.Text), Form1.templist);
+        Assert.Empty(Messages);
     }
 
     [Fact]
