@@ -31,8 +31,7 @@ namespace 班级抽号
             if (e.CloseReason == CloseReason.UserClosing)
             {
                 e.Cancel = true;
-                timer1.Enabled = false;
-                Hide();
+                FullScreenForm_Click(sender, e);
             }
         }
     }
