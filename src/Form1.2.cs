@@ -82,14 +82,14 @@ namespace 班级抽号
                     if (均衡抽号ToolStripMenuItem.Checked==true && 随机ToolStripMenuItem.Checked==true)
                     {
                         // If equal_number is not an index in the pool, every element gets copied
-                        // into the shorter array and it overruns; the catch reports that and
-                        // clears the result text.
+                        // into the shorter array and it overruns; the catch reports that, clears
+                        // the result text and puts the whole pool back.
+                        string[] temp = templist;
                         try
                         {
                             // Removes the stopped-on entry from the pool by copying every other
                             // element into a new array one shorter. With five entries and
                             // equal_number 2, the new pool holds the old indices 0, 1, 3 and 4.
-                            string[] temp = templist;
                             templist = new string[temp.Length - 1];
                             int temp_num = 0;
                             for(int i = 0; i < temp.Length; i++)
@@ -106,6 +106,7 @@ namespace 班级抽号
                         {
                             MessageBox.Show(err.Message, "错误");
                             TextBox1.Text = "";
+                            templist = temp;
                         }
                     }
                     if (正序ToolStripMenuItem.Checked)
@@ -840,7 +841,7 @@ namespace 班级抽号
                         Directory.CreateDirectory(folder + "\\save");
                     }
                     StreamWriter sr = new StreamWriter(folder + "\\save\\" + DateTime.Now.ToString("yyyy年MM月dd日") + DateTime.Now.ToString("hh时mm分ss秒") + ".txt");
-                    sr.Write(speechtext, Encoding.GetEncoding("utf-8"));
+                    sr.Write(speechtext);
                     sr.Close();
                 }
                 catch
@@ -862,7 +863,7 @@ namespace 班级抽号
                         Directory.CreateDirectory(folder);
                     }
                     StreamWriter sr = new StreamWriter(folder + "\\balanced_templist.ini");
-                    sr.Write(speechtext, Encoding.GetEncoding("utf-8"));
+                    sr.Write(speechtext);
                     sr.Close();
                 }
                 catch
@@ -1019,9 +1020,10 @@ namespace 班级抽号
                 {
                     try
                     {
-                        StreamWriter sr = new StreamWriter(saveFileDialog1.FileName);
-                        sr.Write(user_configure0, Encoding.GetEncoding("utf-8"));
-                        sr.Close();
+                        using (StreamWriter sr = new StreamWriter(saveFileDialog1.FileName))
+                        {
+                            sr.Write(user_configure0);
+                        }
                     }
                     catch (Exception error)
                     {

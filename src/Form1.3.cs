@@ -79,9 +79,10 @@ namespace 班级抽号
                     {
                         // StreamWriter given only a path overwrites an existing file and writes
                         // UTF-8.
-                        StreamWriter writer = new StreamWriter(this.derive_saveFileDialog.FileName);
-                        writer.Write(str4);
-                        writer.Close();
+                        using (StreamWriter writer = new StreamWriter(this.derive_saveFileDialog.FileName))
+                        {
+                            writer.Write(str4);
+                        }
                         MessageBox.Show("导出成功！", "提示");
                     }
                     catch (Exception exception)

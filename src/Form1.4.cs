@@ -574,13 +574,13 @@ namespace 班级抽号
 
             if (this.均衡抽号ToolStripMenuItem.Checked && TextBox1.Text != "")
             {
+                string[] newArray = templist;
                 try
                 {
                     // The remaining pool is rebuilt as a new array one shorter, skipping slot
                     // equal_number, e.g. 5 names with equal_number 2 keep slots 0, 1, 3, 4. With
                     // equal_number -1 no slot is skipped, the copy overruns, and the catch blanks
-                    // TextBox1.
-                    string[] newArray = templist;
+                    // TextBox1 and puts the whole pool back.
                     templist = new string[newArray.Length - 1];
 
                     int j = 0;
@@ -597,6 +597,7 @@ namespace 班级抽号
                 {
                     MessageBox.Show(exception.Message, "错误");
                     this.TextBox1.Text = "";
+                    templist = newArray;
                 }
             }
 

@@ -51,6 +51,11 @@ namespace 班级抽号
         /// on construction, before InitializeComponent.
         /// </summary>
         string PC_ID = GetCPUSerialNumber() + GetBIOSSerialNumber() + GetHardDiskSerialNumber();
+        /// <summary>
+        /// One generator for all of timer1's ticks: generators made within the same clock tick
+        /// share a seed and would give the same pick.
+        /// </summary>
+        Random tick_random = new Random();
         byte rolling_speed=2;
         byte rolling_speed2=10;
         bool small_keypad_focused = false;
@@ -320,7 +325,7 @@ namespace 班级抽号
                         button4_Click(null, EventArgs.Empty);
                     }
                 }
-                else if (!File.Exists(folder + "\\configure.xml"))
+                else if (!File.Exists(AppDomain.CurrentDomain.BaseDirectory + "configure.xml") && !File.Exists(folder + "\\configure.xml"))
                 {
                     if (MessageBox.Show("没有检测到用户配置。点击“是”打开用户配置编辑器，点击“否”仅使用数字抽号。", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                     {
@@ -537,7 +542,8 @@ namespace 班级抽号
                             }
 
                             var voice = client.Synthesis(Text, option);
-                            // With a nonzero ErrorCode nothing is played and no fallback runs.
+                            // A nonzero ErrorCode is thrown to the catch below, so the offline
+                            // voice speaks instead.
                             if (voice.ErrorCode == 0)
                             {
                                 // If writing voice.mp3 throws, voice1.mp3 is tried. An exception
@@ -555,6 +561,10 @@ namespace 班级抽号
                                     File.WriteAllBytes(folder + "\\voice1.mp3", voice.Data);
                                     axWindowsMediaPlayer1.URL = folder + "\\voice1.mp3";
                                 }
+                            }
+                            else
+                            {
+                                throw new Exception(voice.ErrorMsg);
                             }
                             #endregion
                         }
@@ -577,8 +587,8 @@ namespace 班级抽号
                     }
                     catch
                     {
-                        // Exceptions from Ping, the SDK or the file writes end here and get the
-                        // same fallback as a failed ping.
+                        // Exceptions from Ping, the SDK, a nonzero ErrorCode or the file writes
+                        // end here and get the same fallback as a failed ping.
                         if (普通男生ToolStripMenuItem.Checked == true || 普通女生ToolStripMenuItem.Checked == true || 度逍遥武侠ToolStripMenuItem.Checked == true || 度丫丫软萌ToolStripMenuItem.Checked == true)
                         {
                             MessageBox.Show("在线语音合成失败，将使用默认语音引擎。");
@@ -681,7 +691,7 @@ namespace 班级抽号
                         // through templist also changes list.
                         templist = list;
                     }
-                    Random ra = new Random();
+                    Random ra = tick_random;
                     // equal_number holds the index in templist of the shown entry, not its index
                     // in list.
                     equal_number = ra.Next(0, templist.Length);
@@ -689,7 +699,7 @@ namespace 班级抽号
                 }
                 else
                 {
-                    Random random = new Random();
+                    Random random = tick_random;
                     // Next excludes its upper bound, giving 0 to people - 1. people must not
                     // exceed list.Length.
                     TextBox1.Text = list[random.Next(0, people)];

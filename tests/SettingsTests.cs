@@ -121,6 +121,16 @@ public class SettingsTests : UiTest
         Tick(timer, 45);
         form.Button1.PerformClick();
         Assert.Equal(Form1.list.Where(n => n != form.TextBox1.Text), Form1.templist);
+
+        form = Start();
+        timer = Get<Timer>(form, "SlowDown_timer2");
+        form.Button2.PerformClick();
+        for (int i = 0; i < 1000 && timer.Enabled; i++)
+        {
+            Tick(timer);
+        }
+        Assert.Contains(form.TextBox1.Text, Form1.list);
+        Assert.Single(form.listBox1.Items);
         Assert.Empty(Messages);
     }
 
