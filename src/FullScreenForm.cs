@@ -16,8 +16,7 @@ namespace 班级抽号
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            timer1.Enabled = false;
-            Hide();
+            FullScreenForm_Click(sender, e);
         }
 
         private void FullScreenForm_Click(object sender, EventArgs e)
