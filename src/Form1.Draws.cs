@@ -138,7 +138,7 @@ namespace 班级抽号
                         {
                             // The spoken text is the part after the first space; with no space,
                             // index 1 throws and the outer catch speaks the whole text instead.
-                            speechtext = TextBox1.Text.Split(Convert.ToChar(' '))[1];
+                            speechtext = TextBox1.Text.Split(' ')[1];
                             if (speechtext.Contains("周昱珩")|| speechtext.Contains("冼嘉禾") || speechtext.Contains("臧翊"))
                             {
                                 // Only the spoken copy is changed; the text box and the history
@@ -272,7 +272,7 @@ namespace 班级抽号
                             string speechtext = TextBox1.Text;
                             try
                             {
-                                speechtext = TextBox1.Text.Split(Convert.ToChar(' '))[1];
+                                speechtext = TextBox1.Text.Split(' ')[1];
                                 if (speechtext.Contains("周昱珩")|| speechtext.Contains("冼嘉禾") || speechtext.Contains("臧翊"))
                                 {
                                     try
@@ -898,7 +898,7 @@ namespace 班级抽号
                 // The remote file is '*'-separated. Index 0 is read as the version, 2 as the
                 // update notes and 3 as the info-window flag; fewer fields throw and skip the rest
                 // of this block.
-                web_configure = s.Split(Convert.ToChar('*'));
+                web_configure = s.Split('*');
                 if (web_configure[3] == "1" && Information_window_checkBox.Checked == true)
                 {
                     MethodInvoker method = new MethodInvoker(ShowMsgForm);
@@ -910,8 +910,8 @@ namespace 班级抽号
                 {
                     // Both version strings must have at least three dot-separated parts. A shorter
                     // or non-numeric one throws, and the catch ends the update check silently.
-                    string[] a = version_number.Text.Split(Convert.ToChar('.'));
-                    string[] b = web_configure[0].Split(Convert.ToChar('.'));
+                    string[] a = version_number.Text.Split('.');
+                    string[] b = web_configure[0].Split('.');
                     int a1 = Convert.ToInt32(a[0]);
                     int b1 = Convert.ToInt32(b[0]);
                     int a2 = Convert.ToInt32(a[1]);

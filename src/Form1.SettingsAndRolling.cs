@@ -367,7 +367,7 @@ namespace 班级抽号
                 this.roll_text2.Location = new Point(0, this.roll_text2.Location.Y - this.rolling_speed);
                 if (this.roll_text1.Location.Y <= -60)
                 {
-                    this.roll_text1.Location = new Point(0, 0x3d);
+                    this.roll_text1.Location = new Point(0, 61);
                     if (this.正序ToolStripMenuItem.Checked)
                     {
                         // A is 1-based and wraps from people back to 1; both labels advance the
@@ -408,7 +408,7 @@ namespace 班级抽号
                 }
                 if (this.roll_text2.Location.Y <= -60)
                 {
-                    this.roll_text2.Location = new Point(0, 0x3d);
+                    this.roll_text2.Location = new Point(0, 61);
                     if (this.正序ToolStripMenuItem.Checked)
                     {
                         if (this.A == this.people)
@@ -625,7 +625,7 @@ namespace 班级抽号
                     // Only the second space-separated token is spoken, e.g. "12 name" speaks
                     // "name"; text with no space throws here, and the catch speaks the whole text
                     // instead.
-                    speechtext = this.TextBox1.Text.Split(new char[] { ' ' })[1];
+                    speechtext = this.TextBox1.Text.Split(' ')[1];
 
                     // Only the spoken copy is respelled; TextBox1 and the history entry keep the
                     // original text.
@@ -741,7 +741,7 @@ namespace 班级抽号
                 // and any failure, including a missing property, gives "0".
                 foreach (ManagementObject managementObject in searcher.Get())
                 {
-                    strCPUSerialNo = ((ManagementObject)managementObject)["ProcessorId"].ToString().Trim();
+                    strCPUSerialNo = managementObject["ProcessorId"].ToString().Trim();
                     break;
                 }
                 return strCPUSerialNo;
@@ -765,7 +765,7 @@ namespace 班级抽号
                 //这个对象就可以把一个ManagementObjectCollection结果集合读到了
                 foreach (ManagementObject obj in searcher.Get())
                 {
-                    serialnumber = ((ManagementObject)obj)["SerialNumber"].ToString();
+                    serialnumber = obj["SerialNumber"].ToString();
                     break;
                 }
                 return serialnumber;
@@ -787,7 +787,7 @@ namespace 班级抽号
                 // failures give "0".
                 foreach (ManagementObject managementObject in searcher.Get())
                 {
-                    strHardDiskSerialNumber = ((ManagementObject)managementObject)["SerialNumber"].ToString().Trim();
+                    strHardDiskSerialNumber = managementObject["SerialNumber"].ToString().Trim();
                     break;
                 }
                 return strHardDiskSerialNumber;
