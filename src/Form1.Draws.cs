@@ -892,19 +892,17 @@ namespace 班级抽号
                 // Framework 4.5 does not turn on by default.
                 ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls12;
                 WebClient client = new WebClient();
-                string s = "";
                 byte[] buffer = client.DownloadData("https://www.classpicker.example/software/class_extract_number/web_configure.ini");
-                s = Encoding.GetEncoding("utf-8").GetString(buffer);
+                string s = Encoding.GetEncoding("utf-8").GetString(buffer);
                 // The remote file is '*'-separated. Index 0 is read as the version, 2 as the
                 // update notes and 3 as the info-window flag; fewer fields throw and skip the rest
                 // of this block.
                 web_configure = s.Split('*');
                 if (web_configure[3] == "1" && Information_window_checkBox.Checked == true)
                 {
-                    MethodInvoker method = new MethodInvoker(ShowMsgForm);
                     // BeginInvoke runs ShowMsgForm on the form's UI thread, so the window is
                     // created there even when this method runs on another thread.
-                    this.BeginInvoke(method);//异步显示信息窗
+                    this.BeginInvoke(new MethodInvoker(ShowMsgForm));//异步显示信息窗
                 }
                 if (Check_for_updates_checkBox.Checked == true)
                 {

@@ -990,8 +990,7 @@ namespace 班级抽号
                         // full list. The scan order does not matter.
                         for (int i = templist.Length; i > 0; i--)
                         {
-                            string str3 = templist[i - 1];
-                            if (Array.IndexOf(list, str3) == -1)
+                            if (Array.IndexOf(list, templist[i - 1]) == -1)
                             {
                                 templist = list;
                                 break;

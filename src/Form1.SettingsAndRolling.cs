@@ -140,8 +140,7 @@ namespace 班级抽号
                     this.均衡抽号ToolStripMenuItem.Checked = false;
                 }
 
-                XElement element2 = element.Element("Title");
-                this.label1.Text = element2.Value;
+                this.label1.Text = element.Element("Title").Value;
                 this.Text = this.label1.Text;
 
                 if (element.Element("SaveHistory").Value == "T")
@@ -176,9 +175,7 @@ namespace 班级抽号
                                 // being loaded before this method runs.
                                 for (int i = templist.Length; i > 0; i--)
                                 {
-                                    string replacess = templist[i - 1];
-
-                                    if (Array.IndexOf(list, replacess) == -1)
+                                    if (Array.IndexOf(list, templist[i - 1]) == -1)
                                     {
                                         templist = list;
                                         break;

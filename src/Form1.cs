@@ -246,16 +246,10 @@ namespace 班级抽号
             //窗口大小
             Size = new Size(470, 340);
             //窗口位置
-            int A = SystemInformation.WorkingArea.Height;
-            int B = SystemInformation.WorkingArea.Width;
-            int C = this.Size.Height;
-            int D = this.Size.Width;
             // Centres the form in the working area. For example, 1920×1040 with the form at
-            // 470×340 gives E = 960 − 235 = 725 and F = 520 − 170 = 350. The local A here hides
-            // the field A used for sequential picking.
-            int E = B / 2 - D / 2;
-            int F = A / 2 - C / 2;
-            this.SetDesktopLocation(E, F);
+            // 470×340 gives 960 − 235 = 725 and 520 − 170 = 350.
+            this.SetDesktopLocation(SystemInformation.WorkingArea.Width / 2 - this.Size.Width / 2,
+                SystemInformation.WorkingArea.Height / 2 - this.Size.Height / 2);
             fullscreenfrom.Owner = this;
             if (Program.start_parameter != null)
             {
@@ -691,18 +685,16 @@ namespace 班级抽号
                         // through templist also changes list.
                         templist = list;
                     }
-                    Random ra = tick_random;
                     // equal_number holds the index in templist of the shown entry, not its index
                     // in list.
-                    equal_number = ra.Next(0, templist.Length);
+                    equal_number = tick_random.Next(0, templist.Length);
                     TextBox1.Text = templist[equal_number];
                 }
                 else
                 {
-                    Random random = tick_random;
                     // Next excludes its upper bound, giving 0 to people - 1. people must not
                     // exceed list.Length.
-                    TextBox1.Text = list[random.Next(0, people)];
+                    TextBox1.Text = list[tick_random.Next(0, people)];
                 }
             }
             catch (Exception ex)
