@@ -367,17 +367,18 @@ namespace 班级抽号
                     this.roll_text1.Location = new Point(0, 61);
                     if (this.正序ToolStripMenuItem.Checked)
                     {
-                        // A is 1-based and wraps from people back to 1; both labels advance the
-                        // same counter, so sequential order runs through the roster without gaps.
-                        if (this.A == this.people)
+                        // sequence_position is 1-based and wraps from people back to 1; both labels
+                        // advance the same counter, so sequential order runs through the roster
+                        // without gaps.
+                        if (this.sequence_position == this.people)
                         {
-                            this.A = 1;
+                            this.sequence_position = 1;
                         }
                         else
                         {
-                            this.A++;
+                            this.sequence_position++;
                         }
-                        this.roll_text1.Text = list[this.A - 1];
+                        this.roll_text1.Text = list[this.sequence_position - 1];
                     }
                     else if (this.均衡抽号ToolStripMenuItem.Checked)
                     {
@@ -408,15 +409,15 @@ namespace 班级抽号
                     this.roll_text2.Location = new Point(0, 61);
                     if (this.正序ToolStripMenuItem.Checked)
                     {
-                        if (this.A == this.people)
+                        if (this.sequence_position == this.people)
                         {
-                            this.A = 1;
+                            this.sequence_position = 1;
                         }
                         else
                         {
-                            this.A++;
+                            this.sequence_position++;
                         }
-                        this.roll_text2.Text = list[this.A - 1];
+                        this.roll_text2.Text = list[this.sequence_position - 1];
                     }
                     else if (this.均衡抽号ToolStripMenuItem.Checked)
                     {

@@ -21,7 +21,7 @@ namespace 班级抽号
         /// <summary>
         /// This is a 1-based position for sequential picking, advanced and wrapped in timer1_Tick.
         /// </summary>
-        int A = 1;
+        int sequence_position = 1;
         /// <summary>
         /// Keeps only the drive of the base directory. For example, a base of D:\Apps\Tool\ gives
         /// D:\taldenia\Class Extract Number. A start parameter may change the drive in Form1_Load.
@@ -668,13 +668,13 @@ namespace 班级抽号
                 // and 随机 handlers never clear 均衡抽号.
                 if (正序ToolStripMenuItem.Checked == true)
                 {
-                    // A runs from 1 to people and wraps after people. It starts at 1, so the first
-                    // tick shows list[1], not list[0]. With people = 3 the shown indexes go 1, 2,
-                    // 0, 1 and so on.
-                    if (A == people)
-                        A = 1;
-                    else A = A + 1;
-                    TextBox1.Text = list[A - 1];
+                    // sequence_position runs from 1 to people and wraps after people. It starts at
+                    // 1, so the first tick shows list[1], not list[0]. With people = 3 the shown
+                    // indexes go 1, 2, 0, 1 and so on.
+                    if (sequence_position == people)
+                        sequence_position = 1;
+                    else sequence_position = sequence_position + 1;
+                    TextBox1.Text = list[sequence_position - 1];
                 }
                 else if (均衡抽号ToolStripMenuItem.Checked == true)
                 {
