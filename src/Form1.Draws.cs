@@ -59,14 +59,14 @@ namespace 班级抽号
                         TextBox1.Text = roll_text2.Text;
                         // Array.IndexOf gives -1 when the text is not in the pool; this index is
                         // what the balanced removal below deletes.
-                        if (TextBox1.Text != "") { equal_number = Array.IndexOf(templist, roll_text2.Text); }
+                        if (TextBox1.Text != "") { pool_index = Array.IndexOf(templist, roll_text2.Text); }
                     }
                     else
                     {
                         roll_text1.Location = new Point(0, 0);
                         roll_text2.Location = new Point(0, 61);
                         TextBox1.Text = roll_text1.Text;
-                        if (TextBox1.Text != "") { equal_number = Array.IndexOf(templist, roll_text1.Text); }
+                        if (TextBox1.Text != "") { pool_index = Array.IndexOf(templist, roll_text1.Text); }
                     }
                     
                 }
@@ -81,7 +81,7 @@ namespace 班级抽号
                 {
                     if (均衡抽号ToolStripMenuItem.Checked==true && 随机ToolStripMenuItem.Checked==true)
                     {
-                        // If equal_number is not an index in the pool, every element gets copied
+                        // If pool_index is not an index in the pool, every element gets copied
                         // into the shorter array and it overruns; the catch reports that, clears
                         // the result text and puts the whole pool back.
                         string[] temp = templist;
@@ -89,12 +89,12 @@ namespace 班级抽号
                         {
                             // Removes the stopped-on entry from the pool by copying every other
                             // element into a new array one shorter. With five entries and
-                            // equal_number 2, the new pool holds the old indices 0, 1, 3 and 4.
+                            // pool_index 2, the new pool holds the old indices 0, 1, 3 and 4.
                             templist = new string[temp.Length - 1];
                             int temp_num = 0;
                             for(int i = 0; i < temp.Length; i++)
                             {
-                                if(i!=equal_number)
+                                if(i!=pool_index)
                                 {
                                     templist[temp_num] = temp[i];
                                     temp_num++;

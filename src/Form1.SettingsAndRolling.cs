@@ -394,8 +394,8 @@ namespace 班级抽号
 
                         // Balanced mode draws from the remaining pool without removing anything;
                         // only the name that stops in SlowDown_timer2_stop is taken out.
-                        this.equal_number = random.Next(0, templist.Length);
-                        this.roll_text1.Text = templist[this.equal_number];
+                        this.pool_index = random.Next(0, templist.Length);
+                        this.roll_text1.Text = templist[this.pool_index];
                     }
                     else
                     {
@@ -428,8 +428,8 @@ namespace 班级抽号
 
                         Random random = new Random();
 
-                        this.equal_number = random.Next(0, templist.Length);
-                        this.roll_text2.Text = templist[this.equal_number];
+                        this.pool_index = random.Next(0, templist.Length);
+                        this.roll_text2.Text = templist[this.pool_index];
                     }
                     else
                     {
@@ -484,15 +484,15 @@ namespace 班级抽号
 
                         if (this.TextBox1.Text != "")
                         {
-                            // equal_number becomes the position of the shown name in templist, and
+                            // pool_index becomes the position of the shown name in templist, and
                             // SlowDown_timer2_stop removes that slot; if the name is not in
                             // templist the result is -1.
-                            this.equal_number = Array.IndexOf(templist, this.roll_text2.Text);
+                            this.pool_index = Array.IndexOf(templist, this.roll_text2.Text);
                         }
 
                         // SlowDown_timer2_stop must run here, before the refill below, because it
-                        // reads equal_number as the index of the stopped name and removing it
-                        // depends on that; the random draw further down overwrites equal_number.
+                        // reads pool_index as the index of the stopped name and removing it
+                        // depends on that; the random draw further down overwrites pool_index.
                         SlowDown_timer2_stop();
                     }
                     else
@@ -509,8 +509,8 @@ namespace 班级抽号
 
                         Random random = new Random();
 
-                        this.equal_number = random.Next(0, templist.Length);
-                        this.roll_text1.Text = templist[this.equal_number];
+                        this.pool_index = random.Next(0, templist.Length);
+                        this.roll_text1.Text = templist[this.pool_index];
                     }
                     else
                     {
@@ -530,7 +530,7 @@ namespace 班级抽号
 
                         if (this.TextBox1.Text != "")
                         {
-                            this.equal_number = Array.IndexOf(templist, this.roll_text1.Text);
+                            this.pool_index = Array.IndexOf(templist, this.roll_text1.Text);
                         }
 
                         SlowDown_timer2_stop();
@@ -549,8 +549,8 @@ namespace 班级抽号
 
                         Random random = new Random();
 
-                        this.equal_number = random.Next(0, templist.Length);
-                        this.roll_text2.Text = templist[this.equal_number];
+                        this.pool_index = random.Next(0, templist.Length);
+                        this.roll_text2.Text = templist[this.pool_index];
                     }
                     else
                     {
@@ -576,15 +576,15 @@ namespace 班级抽号
                 try
                 {
                     // The remaining pool is rebuilt as a new array one shorter, skipping slot
-                    // equal_number, e.g. 5 names with equal_number 2 keep slots 0, 1, 3, 4. With
-                    // equal_number -1 no slot is skipped, the copy overruns, and the catch blanks
+                    // pool_index, e.g. 5 names with pool_index 2 keep slots 0, 1, 3, 4. With
+                    // pool_index -1 no slot is skipped, the copy overruns, and the catch blanks
                     // TextBox1 and puts the whole pool back.
                     templist = new string[newArray.Length - 1];
 
                     int j = 0;
                     for (int i = 0; i < newArray.Length; i++)
                     {
-                        if (equal_number != i)
+                        if (pool_index != i)
                         {
                             templist[j] = newArray[i];
                             j++;

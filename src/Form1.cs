@@ -59,7 +59,7 @@ namespace 班级抽号
         byte rolling_speed=2;
         byte rolling_speed2=10;
         bool small_keypad_focused = false;
-        int equal_number = 0;
+        int pool_index = 0;
         /// <summary>
         /// Holds "T", "F", an error text, or null when no user file was read.
         /// </summary>
@@ -685,10 +685,10 @@ namespace 班级抽号
                         // through templist also changes list.
                         templist = list;
                     }
-                    // equal_number holds the index in templist of the shown entry, not its index
+                    // pool_index holds the index in templist of the shown entry, not its index
                     // in list.
-                    equal_number = tick_random.Next(0, templist.Length);
-                    TextBox1.Text = templist[equal_number];
+                    pool_index = tick_random.Next(0, templist.Length);
+                    TextBox1.Text = templist[pool_index];
                 }
                 else
                 {
