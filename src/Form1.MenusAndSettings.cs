@@ -321,14 +321,14 @@ namespace 班级抽号
         /// Assigning Text moves the caret to the start, so after each keypad digit the caret is put
         /// back at the end.
         /// </summary>
-        private void MoveCurorLast_2()
+        private void MoveCursorLast_2()
         {
             this.textBox2.Focus();//获取焦点
             this.textBox2.Select(this.textBox2.TextLength, 0);//光标定位到文本最后
             this.textBox2.ScrollToCaret();//滚动到光标处
         }
 
-        private void MoveCurorLast_3()
+        private void MoveCursorLast_3()
         {
             this.textBox3.Focus();//获取焦点
             this.textBox3.Select(this.textBox3.TextLength, 0);//光标定位到文本最后
@@ -347,7 +347,7 @@ namespace 班级抽号
                 if(this.textBox3.TextLength < 9)
                 {
                     this.textBox3.Text = this.textBox3.Text + num;
-                    this.MoveCurorLast_3();
+                    this.MoveCursorLast_3();
                 }
             }
             else
@@ -355,7 +355,7 @@ namespace 班级抽号
                 if (this.textBox2.TextLength < 9)
                 {
                     this.textBox2.Text = this.textBox2.Text + num;
-                    this.MoveCurorLast_2();
+                    this.MoveCursorLast_2();
                 }
             }
         }
@@ -368,7 +368,7 @@ namespace 班级抽号
                 if (this.textBox3.TextLength < 9)
                 {
                     this.textBox3.Text = this.textBox3.Text + num;
-                    this.MoveCurorLast_3();
+                    this.MoveCursorLast_3();
                 }
             }
             else
@@ -376,7 +376,7 @@ namespace 班级抽号
                 if (this.textBox2.TextLength < 9)
                 {
                     this.textBox2.Text = this.textBox2.Text + num;
-                    this.MoveCurorLast_2();
+                    this.MoveCursorLast_2();
                 }
             }
         }
@@ -389,7 +389,7 @@ namespace 班级抽号
                 if (this.textBox3.TextLength < 9)
                 {
                     this.textBox3.Text = this.textBox3.Text + num;
-                    this.MoveCurorLast_3();
+                    this.MoveCursorLast_3();
                 }
             }
             else
@@ -397,7 +397,7 @@ namespace 班级抽号
                 if (this.textBox2.TextLength < 9)
                 {
                     this.textBox2.Text = this.textBox2.Text + num;
-                    this.MoveCurorLast_2();
+                    this.MoveCursorLast_2();
                 }
             }
         }
@@ -410,7 +410,7 @@ namespace 班级抽号
                 if (this.textBox3.TextLength < 9)
                 {
                     this.textBox3.Text = this.textBox3.Text + num;
-                    this.MoveCurorLast_3();
+                    this.MoveCursorLast_3();
                 }
             }
             else
@@ -418,7 +418,7 @@ namespace 班级抽号
                 if (this.textBox2.TextLength < 9)
                 {
                     this.textBox2.Text = this.textBox2.Text + num;
-                    this.MoveCurorLast_2();
+                    this.MoveCursorLast_2();
                 }
             }
         }
@@ -431,7 +431,7 @@ namespace 班级抽号
                 if (this.textBox3.TextLength < 9)
                 {
                     this.textBox3.Text = this.textBox3.Text + num;
-                    this.MoveCurorLast_3();
+                    this.MoveCursorLast_3();
                 }
             }
             else
@@ -439,7 +439,7 @@ namespace 班级抽号
                 if (this.textBox2.TextLength < 9)
                 {
                     this.textBox2.Text = this.textBox2.Text + num;
-                    this.MoveCurorLast_2();
+                    this.MoveCursorLast_2();
                 }
             }
         }
@@ -452,7 +452,7 @@ namespace 班级抽号
                 if (this.textBox3.TextLength < 9)
                 {
                     this.textBox3.Text = this.textBox3.Text + num;
-                    this.MoveCurorLast_3();
+                    this.MoveCursorLast_3();
                 }
             }
             else
@@ -460,7 +460,7 @@ namespace 班级抽号
                 if (this.textBox2.TextLength < 9)
                 {
                     this.textBox2.Text = this.textBox2.Text + num;
-                    this.MoveCurorLast_2();
+                    this.MoveCursorLast_2();
                 }
             }
         }
@@ -473,7 +473,7 @@ namespace 班级抽号
                 if (this.textBox3.TextLength < 9)
                 {
                     this.textBox3.Text = this.textBox3.Text + num;
-                    this.MoveCurorLast_3();
+                    this.MoveCursorLast_3();
                 }
             }
             else
@@ -481,7 +481,7 @@ namespace 班级抽号
                 if (this.textBox2.TextLength < 9)
                 {
                     this.textBox2.Text = this.textBox2.Text + num;
-                    this.MoveCurorLast_2();
+                    this.MoveCursorLast_2();
                 }
             }
         }
@@ -494,7 +494,7 @@ namespace 班级抽号
                 if (this.textBox3.TextLength < 9)
                 {
                     this.textBox3.Text = this.textBox3.Text + num;
-                    this.MoveCurorLast_3();
+                    this.MoveCursorLast_3();
                 }
             }
             else
@@ -502,7 +502,7 @@ namespace 班级抽号
                 if (this.textBox2.TextLength < 9)
                 {
                     this.textBox2.Text = this.textBox2.Text + num;
-                    this.MoveCurorLast_2();
+                    this.MoveCursorLast_2();
                 }
             }
         }
@@ -515,7 +515,7 @@ namespace 班级抽号
                 if (this.textBox3.TextLength < 9)
                 {
                     this.textBox3.Text = this.textBox3.Text + num;
-                    this.MoveCurorLast_3();
+                    this.MoveCursorLast_3();
                 }
             }
             else
@@ -523,7 +523,7 @@ namespace 班级抽号
                 if (this.textBox2.TextLength < 9)
                 {
                     this.textBox2.Text = this.textBox2.Text + num;
-                    this.MoveCurorLast_2();
+                    this.MoveCursorLast_2();
                 }
             }
         }
@@ -536,7 +536,7 @@ namespace 班级抽号
                 if (this.textBox3.TextLength < 9)
                 {
                     this.textBox3.Text = this.textBox3.Text + num;
-                    this.MoveCurorLast_3();
+                    this.MoveCursorLast_3();
                 }
             }
             else
@@ -544,7 +544,7 @@ namespace 班级抽号
                 if (this.textBox2.TextLength < 9)
                 {
                     this.textBox2.Text = this.textBox2.Text + num;
-                    this.MoveCurorLast_2();
+                    this.MoveCursorLast_2();
                 }
             }
         }
@@ -576,11 +576,11 @@ namespace 班级抽号
         private void full_screen_button_Click(object sender, EventArgs e)
         {
             //全屏显示
-            fullscreenfrom.Show();
+            fullscreenform.Show();
             // The full-screen form instance is reused, and its text is set after Show from
             // TextBox1, the current result.
-            fullscreenfrom.label1.Text = this.TextBox1.Text;
-            fullscreenfrom.timer1.Enabled = true;
+            fullscreenform.label1.Text = this.TextBox1.Text;
+            fullscreenform.timer1.Enabled = true;
             full_screen_button.Visible = false;
         }
 
@@ -771,11 +771,11 @@ namespace 班级抽号
         private void full_screen_button2_Click(object sender, EventArgs e)
         {
             //全屏显示
-            fullscreenfrom.Show();
+            fullscreenform.Show();
             // Same as full_screen_button_Click but shows show_label's text. It hides
             // full_screen_button, not this button.
-            fullscreenfrom.label1.Text = show_label.Text;
-            fullscreenfrom.timer1.Enabled = true;
+            fullscreenform.label1.Text = show_label.Text;
+            fullscreenform.timer1.Enabled = true;
             full_screen_button.Visible = false;
         }
 

@@ -268,11 +268,11 @@ namespace 班级抽号
                 // FromHtml accepts "#RRGGBB" or a named colour; the colour dialog is seeded too,
                 // so reopening it starts from the loaded colour.
                 this.pictureBox3.BackColor = ColorTranslator.FromHtml(element5.Value);
-                this.fullscreenfrom.BackColor = ColorTranslator.FromHtml(element5.Value);
+                this.fullscreenform.BackColor = ColorTranslator.FromHtml(element5.Value);
                 this.colorDialog1.Color = ColorTranslator.FromHtml(element5.Value);
                 XElement element6 = element.Element("FullScreenFontColor");
                 this.pictureBox4.BackColor = ColorTranslator.FromHtml(element6.Value);
-                this.fullscreenfrom.label1.ForeColor = ColorTranslator.FromHtml(element6.Value);
+                this.fullscreenform.label1.ForeColor = ColorTranslator.FromHtml(element6.Value);
                 this.colorDialog2.Color = ColorTranslator.FromHtml(element6.Value);
 
                 if (element.Element("SmoothRolling").Value == "T")
@@ -333,14 +333,14 @@ namespace 班级抽号
             // The dialog result is not checked; after Cancel the dialog keeps its previous Color,
             // so the same colour is simply reapplied.
             this.colorDialog1.ShowDialog();
-            this.fullscreenfrom.BackColor = this.colorDialog1.Color;
+            this.fullscreenform.BackColor = this.colorDialog1.Color;
             this.pictureBox3.BackColor = this.colorDialog1.Color;
         }
 
         private void fontcolor_button_Click(object sender, EventArgs e)
         {
             this.colorDialog2.ShowDialog();
-            this.fullscreenfrom.label1.ForeColor = this.colorDialog2.Color;
+            this.fullscreenform.label1.ForeColor = this.colorDialog2.Color;
             this.pictureBox4.BackColor = this.colorDialog2.Color;
         }
 

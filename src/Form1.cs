@@ -38,7 +38,7 @@ namespace 班级抽号
         string user_configure0;
         int people;
         Info info = new Info();
-        FullScreenForm fullscreenfrom = new FullScreenForm();
+        FullScreenForm fullscreenform = new FullScreenForm();
         SurfaceSet surfaceset = new SurfaceSet();
         /// <summary>
         /// Volume for the offline voice, from 0 to 100.
@@ -250,7 +250,7 @@ namespace 班级抽号
             // 470×340 gives 960 − 235 = 725 and 520 − 170 = 350.
             this.SetDesktopLocation(SystemInformation.WorkingArea.Width / 2 - this.Size.Width / 2,
                 SystemInformation.WorkingArea.Height / 2 - this.Size.Height / 2);
-            fullscreenfrom.Owner = this;
+            fullscreenform.Owner = this;
             if (Program.start_parameter != null)
             {
                 // Expects a form like \E. Split('\\') then gives "" and "E", so index 1 is the

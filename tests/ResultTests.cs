@@ -101,7 +101,7 @@ public class ResultTests : UiTest
         Item(form, "抽号动画").PerformClick();
         PictureBox animation = Get<PictureBox>(form, "pictureBox1");
         Button full_screen_button = Get<Button>(form, "full_screen_button");
-        FullScreenForm fullscreen = Get<FullScreenForm>(form, "fullscreenfrom");
+        FullScreenForm fullscreen = Get<FullScreenForm>(form, "fullscreenform");
 
         form.Button2.PerformClick();
         Assert.True(animation.Visible);
@@ -121,7 +121,7 @@ public class ResultTests : UiTest
     public void The_full_screen_window_closed_by_hand_shows_the_next_result()
     {
         Form1 form = Start();
-        FullScreenForm fullscreen = Get<FullScreenForm>(form, "fullscreenfrom");
+        FullScreenForm fullscreen = Get<FullScreenForm>(form, "fullscreenform");
         form.Button2.PerformClick();
         Get<Button>(form, "full_screen_button").PerformClick();
 
@@ -150,7 +150,7 @@ public class ResultTests : UiTest
     public void The_options_show_each_result_full_screen_by_themselves()
     {
         Form1 form = Start();
-        FullScreenForm fullscreen = Get<FullScreenForm>(form, "fullscreenfrom");
+        FullScreenForm fullscreen = Get<FullScreenForm>(form, "fullscreenform");
         Item(form, "自动以全屏方式显示结果").PerformClick();
         Item(form, "以全屏方式显示结果").PerformClick();
 
@@ -176,7 +176,7 @@ public class ResultTests : UiTest
     public void The_full_screen_colours_come_from_the_settings_page()
     {
         Form1 form = Start();
-        FullScreenForm fullscreen = Get<FullScreenForm>(form, "fullscreenfrom");
+        FullScreenForm fullscreen = Get<FullScreenForm>(form, "fullscreenform");
         Assert.Equal(fullscreen.BackColor, Get<PictureBox>(form, "pictureBox3").BackColor);
         Assert.Equal(fullscreen.label1.ForeColor, Get<PictureBox>(form, "pictureBox4").BackColor);
         form.button5.PerformClick();
