@@ -828,21 +828,21 @@ namespace 班级抽号
             // is ticked. Any write failure is ignored so closing still goes ahead.
             if (listBox1.Items.Count >= 1 && Keeping_records_checkBox.Checked == true)
             {
-                string speechtext = "";
+                string history_text = "";
                 for (int i = 0; i < listBox1.Items.Count; i++)
                 {
-                    speechtext = speechtext + listBox1.Items[i] + Environment.NewLine;
+                    history_text = history_text + listBox1.Items[i] + Environment.NewLine;
                 }
-                speechtext = "班级抽号历史纪录导出" + Environment.NewLine + "导出时间：" + DateTime.Now.ToString() + Environment.NewLine + "程序版本：" + version_number.Text + Environment.NewLine + "---------------" + Environment.NewLine + speechtext;
+                history_text = "班级抽号历史纪录导出" + Environment.NewLine + "导出时间：" + DateTime.Now.ToString() + Environment.NewLine + "程序版本：" + version_number.Text + Environment.NewLine + "---------------" + Environment.NewLine + history_text;
                 try
                 {
                     if (Directory.Exists(folder + "\\save") == false)
                     {
                         Directory.CreateDirectory(folder + "\\save");
                     }
-                    StreamWriter sr = new StreamWriter(folder + "\\save\\" + DateTime.Now.ToString("yyyy年MM月dd日") + DateTime.Now.ToString("hh时mm分ss秒") + ".txt");
-                    sr.Write(speechtext);
-                    sr.Close();
+                    StreamWriter writer = new StreamWriter(folder + "\\save\\" + DateTime.Now.ToString("yyyy年MM月dd日") + DateTime.Now.ToString("hh时mm分ss秒") + ".txt");
+                    writer.Write(history_text);
+                    writer.Close();
                 }
                 catch
                 {
@@ -857,14 +857,14 @@ namespace 班级抽号
                 try
                 {
                     
-                    string speechtext = String.Join("*",templist);
+                    string pool_text = String.Join("*",templist);
                     if (Directory.Exists(folder) == false)
                     {
                         Directory.CreateDirectory(folder);
                     }
-                    StreamWriter sr = new StreamWriter(folder + "\\balanced_templist.ini");
-                    sr.Write(speechtext);
-                    sr.Close();
+                    StreamWriter writer = new StreamWriter(folder + "\\balanced_templist.ini");
+                    writer.Write(pool_text);
+                    writer.Close();
                 }
                 catch
                 {
@@ -908,17 +908,17 @@ namespace 班级抽号
                 {
                     // Both version strings must have at least three dot-separated parts. A shorter
                     // or non-numeric one throws, and the catch ends the update check silently.
-                    string[] a = version_number.Text.Split('.');
-                    string[] b = web_configure[0].Split('.');
-                    int a1 = Convert.ToInt32(a[0]);
-                    int b1 = Convert.ToInt32(b[0]);
-                    int a2 = Convert.ToInt32(a[1]);
-                    int b2 = Convert.ToInt32(b[1]);
-                    int a3 = Convert.ToInt32(a[2]);
-                    int b3 = Convert.ToInt32(b[2]);
-                    // Compares major, then minor, then patch. Local 1.2.3 against remote 1.3.0
+                    string[] current_version = version_number.Text.Split('.');
+                    string[] web_version = web_configure[0].Split('.');
+                    int current_major = Convert.ToInt32(current_version[0]);
+                    int web_major = Convert.ToInt32(web_version[0]);
+                    int current_minor = Convert.ToInt32(current_version[1]);
+                    int web_minor = Convert.ToInt32(web_version[1]);
+                    int current_build = Convert.ToInt32(current_version[2]);
+                    int web_build = Convert.ToInt32(web_version[2]);
+                    // Compares major, then minor, then build. Local 1.2.3 against remote 1.3.0
                     // counts as newer because the minors differ.
-                    if (a1 < b1 || (a1 == b1 && a2 < b2) || (a1 == b1 && a2 == b2 && a3 < b3))//有新版本时
+                    if (current_major < web_major || (current_major == web_major && current_minor < web_minor) || (current_major == web_major && current_minor == web_minor && current_build < web_build))//有新版本时
                     {
                         if (MessageBox.Show("发现新版本：" + web_configure[0] + Environment.NewLine + "更新说明：" + Environment.NewLine + web_configure[2] + Environment.NewLine + "是否立即更新？", "发现新版本！", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                         {
@@ -1018,9 +1018,9 @@ namespace 班级抽号
                 {
                     try
                     {
-                        using (StreamWriter sr = new StreamWriter(saveFileDialog1.FileName))
+                        using (StreamWriter writer = new StreamWriter(saveFileDialog1.FileName))
                         {
-                            sr.Write(user_configure0);
+                            writer.Write(user_configure0);
                         }
                     }
                     catch (Exception error)

@@ -65,23 +65,23 @@ namespace 班级抽号
             {
                 if (this.derive_saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    string str4 = "";
+                    string history_text = "";
                     for (int i = 0; i < this.listBox1.Items.Count; i++)
                     {
                         // One line per history entry, in list order, each ending with a newline.
-                        str4 = str4 + this.listBox1.Items[i] + Environment.NewLine;
+                        history_text = history_text + this.listBox1.Items[i] + Environment.NewLine;
                     }
 
                     // The header carries the export time and the displayed version number, then a
                     // dashed separator before the entries.
-                    str4 = "班级抽号历史纪录导出" + Environment.NewLine + "导出时间：" + DateTime.Now.ToString() + Environment.NewLine + "程序版本：" + this.version_number.Text + Environment.NewLine + "---------------" + Environment.NewLine + str4;
+                    history_text = "班级抽号历史纪录导出" + Environment.NewLine + "导出时间：" + DateTime.Now.ToString() + Environment.NewLine + "程序版本：" + this.version_number.Text + Environment.NewLine + "---------------" + Environment.NewLine + history_text;
                     try
                     {
                         // StreamWriter given only a path overwrites an existing file and writes
                         // UTF-8.
                         using (StreamWriter writer = new StreamWriter(this.derive_saveFileDialog.FileName))
                         {
-                            writer.Write(str4);
+                            writer.Write(history_text);
                         }
                         MessageBox.Show("导出成功！", "提示");
                     }
@@ -105,15 +105,15 @@ namespace 班级抽号
             {
                 // "F" means the user declined a newer-version file, and that case needs no further
                 // message.
-                string str = this.read_user_file(this.address);
-                if (str == "T")
+                string revalue = this.read_user_file(this.address);
+                if (revalue == "T")
                 {
                     MessageBox.Show("重新加载成功！", "提示");
                     this.checkBox1.Enabled = true;
                 }
-                else if (str != "F")
+                else if (revalue != "F")
                 {
-                    MessageBox.Show(str, "错误");
+                    MessageBox.Show(revalue, "错误");
                 }
             }
         }
@@ -716,7 +716,7 @@ namespace 班级抽号
         #region ****加载配置文件****
         private void panel3_DragDrop(object sender, DragEventArgs e)
         {
-            string url;
+            string revalue;
             foreach (string str in (string[])e.Data.GetData(DataFormats.FileDrop))
             {
                 // The extension test is exact and case-sensitive, so ".CFCEN" is rejected. Each
@@ -724,15 +724,15 @@ namespace 班级抽号
                 // replaces the roster.
                 if (Path.GetExtension(str) == ".cfcen")
                 {
-                    url = read_user_file(str);
+                    revalue = read_user_file(str);
                     //错误判断
-                    if (url == "T")
+                    if (revalue == "T")
                     {
                         MessageBox.Show("导入成功！", "提示");
                     }
-                    else if (url != "F")
+                    else if (revalue != "F")
                     {
-                        MessageBox.Show(url, "错误");
+                        MessageBox.Show(revalue, "错误");
                     }
                 }
                 else
@@ -808,8 +808,8 @@ namespace 班级抽号
         /// <summary>
         /// 解析配置(支持1.1.11.1以及以前版本)
         /// </summary>
-        /// <param name="lj"></param>
-        public void Parsing_Configuration_old(string lj)
+        /// <param name="path"></param>
+        public void Parsing_Configuration_old(string path)
         {
             // Reads the legacy settings file, which has twelve positional fields split on '*'.
             // Fields are applied in order and any exception is swallowed. A file with only eight
@@ -817,7 +817,7 @@ namespace 班级抽号
             // leaves the later settings unchanged.
             try
             {
-                configure = System.IO.File.ReadAllText(lj, Encoding.GetEncoding("utf-8")).Split('*');
+                configure = System.IO.File.ReadAllText(path, Encoding.GetEncoding("utf-8")).Split('*');
                 //置顶
                 if (configure[0] == "1")
                 {
@@ -981,10 +981,10 @@ namespace 班级抽号
                     // The saved balanced-draw pool is read from balanced_templist.ini beside the
                     // executable, with names separated by '*'. A missing file throws and ends
                     // parsing at this point.
-                    string str2 = System.IO.File.ReadAllText(AppDomain.CurrentDomain.BaseDirectory+ "balanced_templist.ini", Encoding.GetEncoding("utf-8"));
-                    if (str2 != "")
+                    string saved_pool = System.IO.File.ReadAllText(AppDomain.CurrentDomain.BaseDirectory+ "balanced_templist.ini", Encoding.GetEncoding("utf-8"));
+                    if (saved_pool != "")
                     {
-                        templist = str2.Split('*');
+                        templist = saved_pool.Split('*');
                         // Every saved name must still be in the loaded roster list. A single
                         // missing name discards the whole saved pool, which starts again from the
                         // full list. The scan order does not matter.
@@ -1009,8 +1009,8 @@ namespace 班级抽号
         /// <summary>
         /// 保存配置文件
         /// </summary>
-        /// <param name="lj"></param>
-        public void Save_Configuration(string lj)
+        /// <param name="path"></param>
+        public void Save_Configuration(string path)
         {
             //创建一个文档对象
             XmlDocument doc = new XmlDocument();
@@ -1290,7 +1290,7 @@ namespace 班级抽号
             {
                 // Any exception from writing, such as a bad path or missing permission, is
                 // ignored.
-                doc.Save(lj);
+                doc.Save(path);
             }
             catch
             {

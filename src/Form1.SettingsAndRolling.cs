@@ -13,14 +13,14 @@ namespace 班级抽号
 
     public partial class Form1 : Form
     {
-        public void Parsing_Configuration(string lj)
+        public void Parsing_Configuration(string path)
         {
             try
             {
                 // Any missing element or unparsable value throws into the empty catch below, which
                 // silently skips every setting after it, so earlier settings apply and later ones
                 // keep their current values.
-                XElement element = XDocument.Load(lj).Element("body");
+                XElement element = XDocument.Load(path).Element("body");
 
                 if (element.Element("Top").Value == "T")
                 {
@@ -160,14 +160,14 @@ namespace 班级抽号
                     {
                         if (File.Exists(this.folder + @"\balanced_templist.ini"))
                         {
-                            string valuess = File.ReadAllText(this.folder + @"\balanced_templist.ini", Encoding.GetEncoding("utf-8"));
+                            string saved_pool = File.ReadAllText(this.folder + @"\balanced_templist.ini", Encoding.GetEncoding("utf-8"));
 
-                            if (valuess != "")
+                            if (saved_pool != "")
                             {
                                 // Entries are separated by '*'; a trailing '*' yields an empty
                                 // entry, which fails the roster check unless list contains an
                                 // empty name.
-                                templist = valuess.Split('*');
+                                templist = saved_pool.Split('*');
 
                                 // Every saved name must still be in the current roster; one stale
                                 // entry discards the whole saved pool, and the pool starts again

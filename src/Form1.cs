@@ -485,9 +485,9 @@ namespace 班级抽号
                         {
                             #region 百度语音合成
                             //百度语音合成
-                            string APP_ID = "YOUR_BAIDU_API_KEY";
+                            string API_KEY = "YOUR_BAIDU_API_KEY";
                             string SECRET_KEY = "YOUR_BAIDU_SECRET_KEY";
-                            var client = new Baidu.Aip.Speech.Tts(APP_ID, SECRET_KEY);
+                            var client = new Baidu.Aip.Speech.Tts(API_KEY, SECRET_KEY);
                             // Synthesis returns its result directly, so the calling thread can
                             // wait up to 30000 ms = 30 s for a reply.
                             client.Timeout = 30000;//超时时间设置
