@@ -214,42 +214,42 @@ namespace 班级抽号
 
                 // The owner is set before the appearance handlers on surfaceset are invoked.
                 this.surfaceset.Owner = this;
-                XElement element3 = element.Element("AppearanceMode");
+                XElement appearance_mode = element.Element("AppearanceMode");
 
-                switch (element3.Value)
+                switch (appearance_mode.Value)
                 {
                     case "0":
-                        SurfaceSet.pifu = element3.Value;
+                        SurfaceSet.pifu = appearance_mode.Value;
                         this.surfaceset.White_pictureBox_Click(null, EventArgs.Empty);
                         break;
                     case "1":
-                        SurfaceSet.pifu = element3.Value;
+                        SurfaceSet.pifu = appearance_mode.Value;
                         this.surfaceset.Black_pictureBox_Click(null, EventArgs.Empty);
                         break;
                     case "2":
-                        SurfaceSet.pifu = element3.Value;
+                        SurfaceSet.pifu = appearance_mode.Value;
                         this.surfaceset.Blue_pictureBox_Click(null, EventArgs.Empty);
                         break;
                     case "3":
-                        SurfaceSet.pifu = element3.Value;
+                        SurfaceSet.pifu = appearance_mode.Value;
                         this.surfaceset.Pink_pictureBox_Click(null, EventArgs.Empty);
                         break;
                     case "4":
-                        SurfaceSet.pifu = element3.Value;
+                        SurfaceSet.pifu = appearance_mode.Value;
                         this.surfaceset.Green_pictureBox_Click(null, EventArgs.Empty);
                         break;
                     case "5":
-                        SurfaceSet.pifu = element3.Value;
+                        SurfaceSet.pifu = appearance_mode.Value;
                         this.surfaceset.Purple_pictureBox_Click(null, EventArgs.Empty);
                         break;
                 }
 
-                XElement element4 = element.Element("Opacity");
+                XElement opacity = element.Element("Opacity");
                 // The trackbar takes the raw percentage and the form takes it as a fraction, e.g.
                 // "80" gives 0.8. A value outside the trackbar's range throws and ends loading
                 // here.
-                this.surfaceset.trackBar1.Value = Convert.ToInt32(element4.Value);
-                this.Opacity = Convert.ToDouble(element4.Value) / 100d;
+                this.surfaceset.trackBar1.Value = Convert.ToInt32(opacity.Value);
+                this.Opacity = Convert.ToDouble(opacity.Value) / 100d;
 
                 if (element.Element("AutomaticTransparency").Value == "T")
                 {
@@ -264,16 +264,16 @@ namespace 班级抽号
                     this.surfaceset.trackBar1.Enabled = true;
                 }
 
-                XElement element5 = element.Element("FullScreenColor");
+                XElement full_screen_color = element.Element("FullScreenColor");
                 // FromHtml accepts "#RRGGBB" or a named colour; the colour dialog is seeded too,
                 // so reopening it starts from the loaded colour.
-                this.pictureBox3.BackColor = ColorTranslator.FromHtml(element5.Value);
-                this.fullscreenform.BackColor = ColorTranslator.FromHtml(element5.Value);
-                this.colorDialog1.Color = ColorTranslator.FromHtml(element5.Value);
-                XElement element6 = element.Element("FullScreenFontColor");
-                this.pictureBox4.BackColor = ColorTranslator.FromHtml(element6.Value);
-                this.fullscreenform.label1.ForeColor = ColorTranslator.FromHtml(element6.Value);
-                this.colorDialog2.Color = ColorTranslator.FromHtml(element6.Value);
+                this.pictureBox3.BackColor = ColorTranslator.FromHtml(full_screen_color.Value);
+                this.fullscreenform.BackColor = ColorTranslator.FromHtml(full_screen_color.Value);
+                this.colorDialog1.Color = ColorTranslator.FromHtml(full_screen_color.Value);
+                XElement full_screen_font_color = element.Element("FullScreenFontColor");
+                this.pictureBox4.BackColor = ColorTranslator.FromHtml(full_screen_font_color.Value);
+                this.fullscreenform.label1.ForeColor = ColorTranslator.FromHtml(full_screen_font_color.Value);
+                this.colorDialog2.Color = ColorTranslator.FromHtml(full_screen_font_color.Value);
 
                 if (element.Element("SmoothRolling").Value == "T")
                 {
@@ -399,9 +399,9 @@ namespace 班级抽号
                     }
                     else
                     {
-                        Random random2 = new Random();
+                        Random random = new Random();
                         // The index range is 0 to people-1, so people must not exceed list.Length.
-                        this.roll_text1.Text = list[random2.Next(0, this.people)];
+                        this.roll_text1.Text = list[random.Next(0, this.people)];
                     }
                 }
                 if (this.roll_text2.Location.Y <= -60)
@@ -433,8 +433,8 @@ namespace 班级抽号
                     }
                     else
                     {
-                        Random random2 = new Random();
-                        this.roll_text2.Text = list[random2.Next(0, this.people)];
+                        Random random = new Random();
+                        this.roll_text2.Text = list[random.Next(0, this.people)];
                     }
                 }
             }
@@ -514,8 +514,8 @@ namespace 班级抽号
                     }
                     else
                     {
-                        Random random2 = new Random();
-                        this.roll_text1.Text = list[random2.Next(0, this.people)];
+                        Random random = new Random();
+                        this.roll_text1.Text = list[random.Next(0, this.people)];
                     }
                 }
 
@@ -554,8 +554,8 @@ namespace 班级抽号
                     }
                     else
                     {
-                        Random random2 = new Random();
-                        this.roll_text2.Text = list[random2.Next(0, this.people)];
+                        Random random = new Random();
+                        this.roll_text2.Text = list[random.Next(0, this.people)];
                     }
                 }
             }
@@ -572,21 +572,21 @@ namespace 班级抽号
 
             if (this.均衡抽号ToolStripMenuItem.Checked && TextBox1.Text != "")
             {
-                string[] newArray = templist;
+                string[] temp = templist;
                 try
                 {
                     // The remaining pool is rebuilt as a new array one shorter, skipping slot
                     // pool_index, e.g. 5 names with pool_index 2 keep slots 0, 1, 3, 4. With
                     // pool_index -1 no slot is skipped, the copy overruns, and the catch blanks
                     // TextBox1 and puts the whole pool back.
-                    templist = new string[newArray.Length - 1];
+                    templist = new string[temp.Length - 1];
 
                     int j = 0;
-                    for (int i = 0; i < newArray.Length; i++)
+                    for (int i = 0; i < temp.Length; i++)
                     {
                         if (pool_index != i)
                         {
-                            templist[j] = newArray[i];
+                            templist[j] = temp[i];
                             j++;
                         }
                     }
@@ -595,7 +595,7 @@ namespace 班级抽号
                 {
                     MessageBox.Show(exception.Message, "错误");
                     this.TextBox1.Text = "";
-                    templist = newArray;
+                    templist = temp;
                 }
             }
 
