@@ -291,30 +291,30 @@ namespace 班级抽号
                 // result but "T" calls button4_Click.
                 if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + "user_configure.cfcen"))
                 {
-                    string r = read_user_file(AppDomain.CurrentDomain.BaseDirectory + "user_configure.cfcen");
-                    read_status = r;
-                    if (r != "F" && r != "T")
+                    string revalue = read_user_file(AppDomain.CurrentDomain.BaseDirectory + "user_configure.cfcen");
+                    read_status = revalue;
+                    if (revalue != "F" && revalue != "T")
                     {
-                        MessageBox.Show(r, "错误");
+                        MessageBox.Show(revalue, "错误");
                         button4_Click(null, EventArgs.Empty);
                     }
 
-                    if (r == "F")
+                    if (revalue == "F")
                     {
                         button4_Click(null, EventArgs.Empty);
                     }
                 }
                 else if (File.Exists(folder + "\\user_configure.cfcen"))
                 {
-                    string r = read_user_file(folder + "\\user_configure.cfcen");
-                    read_status = r;
-                    if (r != "F" && r != "T")
+                    string revalue = read_user_file(folder + "\\user_configure.cfcen");
+                    read_status = revalue;
+                    if (revalue != "F" && revalue != "T")
                     {
-                        MessageBox.Show(r, "错误");
+                        MessageBox.Show(revalue, "错误");
                         button4_Click(null, EventArgs.Empty);
                     }
 
-                    if (r == "F")
+                    if (revalue == "F")
                     {
                         button4_Click(null, EventArgs.Empty);
                     }
